@@ -1,0 +1,11 @@
+namespace App.Dialogs
+{
+	public enum ToggleMode
+	{
+		/// <summary>
+		/// Off is zero, so a default-initialised ToggleMode is Off.
+		/// </summary>
+		Off = 0,
+		On = 1
+	}
+}
