@@ -2,6 +2,17 @@ using System.Collections.Generic;
 using System.Xml.Linq;
 namespace App.Dialogs {
     public class ElementRecord : IFieldDefinition {
+        // Keys of the fields AboutPanel2 edits; the id and icon are those every listed record carries.
+        public static readonly string ID = DbFields.F_ID;
+        public static readonly string ICON_ID = DbFields.F_ICON;
+        public static readonly string ICAO = "ICAO";
+        public static readonly string SHORTCODE = "SHORTCODE";
+        public static readonly string ENG = "ENG";
+        public static readonly string ETR = "ETR";
+        public static readonly string DH = "DH";
+        public static readonly string FG = "FG";
+        public static readonly string CA = "CA";
+        public static readonly string ER = "ER";
         private FieldKind type;
         private Dictionary<string, string> data;
         public ElementRecord() {

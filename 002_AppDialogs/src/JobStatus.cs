@@ -10,6 +10,15 @@ namespace App.Dialogs
 		Running = 2,
 		Succeeded = 3,
 		Failed = 4,
-		Cancelled = 5
+		Cancelled = 5,
+		/// <summary>
+		/// The navigator's tabs, top to bottom, show the categories in order.
+		/// </summary>
+		History = Unknown,
+		Dictionary = Queued,
+		Filebox = Running,
+		Passwords = Succeeded,
+		Log = Failed,
+		MainFormEscapeArmed = 6
 	}
 }
