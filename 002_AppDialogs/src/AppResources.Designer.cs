@@ -3133,6 +3133,24 @@ namespace App.Dialogs {
             }
         }
         
+        internal static string NoFileOpened {
+            get {
+                return ResourceManager.GetString("NoFileOpened", resourceCulture_);
+            }
+        }
+        
+        internal static string _LOCK_ {
+            get {
+                return ResourceManager.GetString("_LOCK_", resourceCulture_);
+            }
+        }
+        
+        internal static string StartForm_StartFormLoad_User_idle_for__0__min {
+            get {
+                return ResourceManager.GetString("StartForm_StartFormLoad_User_idle_for__0__min", resourceCulture_);
+            }
+        }
+        
         internal static string Hide_CVV {
             get {
                 return ResourceManager.GetString(StringResolver.Get(38523), resourceCulture_);

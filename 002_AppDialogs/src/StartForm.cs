@@ -134,7 +134,7 @@ namespace App.Dialogs
         {
             var saveFileDialog = new SaveFileDialog
             {
-                Filter = AppResources.StartForm_SaveFile_Fenlator_files____swd____swd_All_files__________
+                Filter = AppResources.StartForm_SaveFile_Safeward_files____swd____swd_All_files__________
             };
             if (saveFileDialog.ShowDialog(this) == DialogResult.OK)
             {
@@ -167,7 +167,7 @@ namespace App.Dialogs
             _storageMode = StorageMode.Opening;
             var openFileDialog = new OpenFileDialog
             {
-                Filter = AppResources.StartForm_SaveFile_Fenlator_files____swd____swd_All_files__________
+                Filter = AppResources.StartForm_SaveFile_Safeward_files____swd____swd_All_files__________
             };
             if (openFileDialog.ShowDialog(this) == DialogResult.OK)
             {
@@ -240,8 +240,8 @@ namespace App.Dialogs
             }
             // The placeholder link shows only when the current tab has no records.
             labelControl2.Visible = filterredNotes.Count == 0;
-            secretControl1.ShowItems(filterredNotes);
-            secretControl1.RebuildButtons();
+            secretControl1.LoadItems(filterredNotes);
+            secretControl1.RefreshItems();
         }
 
 
@@ -428,7 +428,7 @@ namespace App.Dialogs
                 barButtonItemLock.Visible = false;
                 automaticUpdater1.Visible = false;
                 backstageViewButtonItem7.Enabled = false;
-                Text = AppResources.SecretBox +
+                Text = AppResources.Secrets_Box +
                        (string.IsNullOrEmpty(DataFile)
                             ? AppResources.NoFileOpened
                             : String.Format(" - {0}", DataFile));
@@ -674,8 +674,8 @@ namespace App.Dialogs
                 Persistence.RecordStore.CurrentPassword = null;
                 Persistence.RecordStore.SymmetricAlgorithm = null;
                 _notes = new List<IFieldDefinition>();
-                secretControl1.ShowItems(_notes);
-                secretControl1.RebuildButtons();
+                secretControl1.LoadItems(_notes);
+                secretControl1.RefreshItems();
                 labelControl2.Visible = false;
                 SetTitle();
                 // Must be set before RequestPassword, which reads it to decide whether to restore

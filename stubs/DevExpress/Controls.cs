@@ -48,47 +48,43 @@ namespace DevExpress.XtraEditors.Controls
     }
 
     /// <summary>
-    /// The items of a combo box editor; each change is passed on to the editor that shows them.
+    /// Items whose additions are passed on to the editor that shows them.
     /// </summary>
-    public class ComboBoxItemCollection : Collection<object>
+    public class ShownItemCollection<T> : Collection<T>
     {
         private readonly Action changed;
 
-        internal ComboBoxItemCollection(Action changed)
+        internal ShownItemCollection(Action changed)
         {
             this.changed = changed;
+        }
+
+        public void AddRange(T[] items)
+        {
+            foreach (T item in items)
+            {
+                Add(item);
+            }
+        }
+
+        protected override void InsertItem(int index, T item)
+        {
+            base.InsertItem(index, item);
+            changed();
+        }
+    }
+
+    public class ComboBoxItemCollection : ShownItemCollection<object>
+    {
+        internal ComboBoxItemCollection(Action changed)
+            : base(changed)
+        {
         }
 
         public new int Add(object item)
         {
             base.Add(item);
             return Count - 1;
-        }
-
-        public void AddRange(object[] items)
-        {
-            foreach (object item in items)
-            {
-                base.Add(item);
-            }
-        }
-
-        protected override void InsertItem(int index, object item)
-        {
-            base.InsertItem(index, item);
-            changed();
-        }
-
-        protected override void RemoveItem(int index)
-        {
-            base.RemoveItem(index);
-            changed();
-        }
-
-        protected override void ClearItems()
-        {
-            base.ClearItems();
-            changed();
         }
     }
 
@@ -105,42 +101,11 @@ namespace DevExpress.XtraEditors.Controls
         public string Description { get; }
     }
 
-    /// <summary>
-    /// The items of a radio group; each change is passed on to the group that shows them.
-    /// </summary>
-    public class RadioGroupItemCollection : Collection<RadioGroupItem>
+    public class RadioGroupItemCollection : ShownItemCollection<RadioGroupItem>
     {
-        private readonly Action changed;
-
         internal RadioGroupItemCollection(Action changed)
+            : base(changed)
         {
-            this.changed = changed;
-        }
-
-        public void AddRange(RadioGroupItem[] items)
-        {
-            foreach (RadioGroupItem item in items)
-            {
-                Add(item);
-            }
-        }
-
-        protected override void InsertItem(int index, RadioGroupItem item)
-        {
-            base.InsertItem(index, item);
-            changed();
-        }
-
-        protected override void RemoveItem(int index)
-        {
-            base.RemoveItem(index);
-            changed();
-        }
-
-        protected override void ClearItems()
-        {
-            base.ClearItems();
-            changed();
         }
     }
 }
