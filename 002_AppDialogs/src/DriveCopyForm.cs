@@ -73,7 +73,7 @@ namespace App.Dialogs
                 writer.Write(hashBytes);
             // Files are copied from the running executable's folder. Only each file name is kept,
             // so entries with subfolders land flat in the target.
-            string exePath = System.Diagnostics.Process.GetCurrentProcess().MainModule.FileName;
+            string exePath = Application.ExecutablePath;
             var exeFile = new FileInfo(exePath);
             var files = new System.Collections.Generic.List<string>()
             {

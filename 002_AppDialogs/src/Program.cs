@@ -35,7 +35,8 @@ namespace App.Dialogs
             DevExpress.Skins.SkinManager.EnableFormSkins();
             DevExpress.LookAndFeel.UserLookAndFeel.Default.SetSkinStyle("SecretBox");
 
-            var currentProcessName = System.Diagnostics.Process.GetCurrentProcess().MainModule.FileName;
+            // The program's own file: under Mono the process's main module is the mono binary.
+            var currentProcessName = Application.ExecutablePath;
             var fi = new System.IO.FileInfo(currentProcessName);
 
             // The drive is taken from the root of the executable's own path, so the check follows
@@ -49,12 +50,12 @@ namespace App.Dialogs
                 // in the same catch, which shows a message and kills the process.
                 try
                 {
-                    var keyFile = Path.Combine(fi.Directory.ToString(), "key");
+                    var keyFile = Path.Combine(fi.Directory.ToString(), StringResolver.GetString(26226));
                     var bytes = File.ReadAllBytes(keyFile);
                     var diskSerial = System.Text.Encoding.Unicode.GetString(bytes);
                     var sv = new HardwareIdentifierProvider();
                     var hash = sv.GetIdentifier(disk.Name);
-                    var salt = HashService.ComputeHash(hash + "<SALT_PLACEHOLDER>", (HashService.HashAlgorithmKind)EmbeddedResourceReader.ReadInt32(23357));
+                    var salt = HashService.ComputeHash(hash + StringResolver.GetString(26137), (HashService.HashAlgorithmKind)EmbeddedResourceReader.ReadInt32(23357));
                     if (string.CompareOrdinal(salt, diskSerial) != 0) throw new ApplicationException();
                 }
                 catch (Exception)
