@@ -104,6 +104,23 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemSpinEdit : RepositoryItemButtonEdit
     {
+        private decimal minValue;
+        private decimal maxValue;
+
+        /// <summary>
+        /// The smallest value; with MaxValue also 0 the value has no limits.
+        /// </summary>
+        public decimal MinValue
+        {
+            get { return minValue; }
+            set { minValue = value; OnChanged(); }
+        }
+
+        public decimal MaxValue
+        {
+            get { return maxValue; }
+            set { maxValue = value; OnChanged(); }
+        }
     }
 
     public class RepositoryItemCheckEdit : RepositoryItem

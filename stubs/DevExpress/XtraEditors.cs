@@ -293,6 +293,7 @@ namespace DevExpress.XtraEditors
     /// <summary>
     /// A number box. Value and EditValue are the same decimal; setting Text parses it (invariant
     /// culture first, then the current one) and leaves the value as it was when it is no number.
+    /// Properties.MinValue and MaxValue bound it unless both are 0.
     /// </summary>
     public class SpinEdit : TextEdit
     {
@@ -341,6 +342,9 @@ namespace DevExpress.XtraEditors
 
         protected override void ApplyProperties()
         {
+            bool limited = Properties.MinValue != 0 || Properties.MaxValue != 0;
+            spin.Minimum = limited ? Properties.MinValue : decimal.MinValue;
+            spin.Maximum = limited ? Properties.MaxValue : decimal.MaxValue;
             spin.ReadOnly = Properties.ReadOnly;
             // A read-only spin box must not step either.
             spin.Increment = Properties.ReadOnly ? 0 : 1;
