@@ -13,8 +13,8 @@ namespace App.Dialogs {
 		private bool pinHidden;
 		private bool cvvHidden;
 		/// <summary>
-		/// ToggleMode.On makes Save create a record. Any other value updates the existing Record,
-		/// which must already be set.
+		/// ToggleMode.Add, the default, makes Save create a record. Any other value updates the
+		/// existing Record, which must already be set.
 		/// </summary>
 		public ToggleMode Mode;
 		public IFieldDefinition Record;
@@ -111,7 +111,7 @@ namespace App.Dialogs {
 		private void saveButton_Click(object sender, EventArgs e) {
 			if(!ValidateInput())
 				return;
-			if(Mode == ToggleMode.On)
+			if(Mode == ToggleMode.Add)
 				CreateRecord();
 			else
 				UpdateRecord();

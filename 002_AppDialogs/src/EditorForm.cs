@@ -14,7 +14,7 @@ namespace App.Dialogs {
 
 			// Must come after InitializeComponent, which creates the panel; before that it is
 			// null.
-			aboutPanel.Mode = (ToggleMode)EmbeddedResourceReader.ReadInt32(25785);
+			aboutPanel.requestType = (ToggleMode)EmbeddedResourceReader.ReadInt32(25785);
 		}
 
 		/// <summary>
@@ -25,9 +25,9 @@ namespace App.Dialogs {
 			set { (aboutPanel).ItemEdited = value; }
 		}
 
-		public override void ResetState() { aboutPanel.ResetState(); }
+		public override void ResetState() { aboutPanel.ShowItemInfo(); }
 
-		public override void ShowStatus(IFieldDefinition field) { aboutPanel.Field = field; }
+		public override void ShowStatus(IFieldDefinition field) { aboutPanel.qData = field; }
 
 		protected override bool ProcessCmdKey(ref Message msg, Keys keyData) {
 			// A true return marks the key as handled, so no control processes it further.

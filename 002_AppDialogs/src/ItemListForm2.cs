@@ -17,7 +17,7 @@ namespace App.Dialogs
             InitializeComponent();
             // This must run after InitializeComponent, because the editor control does not exist
             // before that call.
-            PassEditOwner.Type = (ToggleMode)EmbeddedResourceReader.ReadInt32(9701);
+            PassEditOwner.ActionType = (ToggleMode)EmbeddedResourceReader.ReadInt32(9701);
 
         }
 
@@ -40,7 +40,7 @@ namespace App.Dialogs
 
         public override void ResetState()
         {
-            PassEditOwner.ResetState();
+            PassEditOwner.LoadAccountData();
         }
 
    
