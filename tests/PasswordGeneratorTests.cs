@@ -2,6 +2,9 @@ using System;
 using System.Linq;
 using Xunit;
 
+// The tests share the store, the settings, the trial and the windows of one process.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace App.Dialogs.Tests
 {
     public class PasswordGeneratorTests

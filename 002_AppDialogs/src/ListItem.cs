@@ -140,6 +140,22 @@ namespace IxviVik.SecretsKeeper.UI.Controls
         {
             switch (kind)
             {
+                case FieldKind.General:
+                    return new CredentialViewForm();
+                case FieldKind.Network:
+                    return new SecretDetailsForm3();
+                case FieldKind.Bank:
+                    return new EntryDetailsForm();
+                case FieldKind.Web:
+                    return new SecretDialog();
+                case FieldKind.Note:
+                    return new ItemInfoForm();
+                case FieldKind.Email:
+                    return new ItemDetailForm();
+                case FieldKind.Document:
+                    return new SecretDetailForm();
+                case FieldKind.Wallet:
+                    return new RecordForm();
                 default:
                     return null;
             }
@@ -152,6 +168,24 @@ namespace IxviVik.SecretsKeeper.UI.Controls
         {
             switch (kind)
             {
+                case FieldKind.General:
+                    return new EditorForm2();
+                case FieldKind.Network:
+                    return new ItemEditorForm4();
+                case FieldKind.Bank:
+                    return new ItemListForm2();
+                case FieldKind.Web:
+                    return new EditorForm3();
+                case FieldKind.Note:
+                    return new ItemEditorForm2();
+                case FieldKind.Email:
+                    return new ItemListForm();
+                case FieldKind.Wallet:
+                    return new ItemEditorForm3();
+                case FieldKind.Other:
+                    return new EditorForm();
+                case FieldKind.License:
+                    return new ItemListForm3();
                 default:
                     return null;
             }
