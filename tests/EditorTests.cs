@@ -70,30 +70,6 @@ namespace App.Dialogs.Tests
         }
 
         [Fact]
-        public void AStoredNoteIsShownByTheViewerOfItsKind()
-        {
-            RecordStore.DataFile = null;
-            RecordStore.DataFile = file;
-            RecordStore.CurrentPassword = "secret";
-            RecordStore.SymmetricAlgorithm = Aes.Create();
-            RecordStore.Save();
-            // The keys ItemEditor writes a note under.
-            var note = new ElementRecord { Type = FieldKind.Note };
-            note.Data[DbFields.F_ID] = Guid.NewGuid().ToString();
-            note.Data[DbFields.F_NAME] = "Shopping";
-            note.Data[StringResolver.GetString(1147)] = "milk";
-            note.Data[DbFields.F_ICON] = "4";
-            ItemRepository.Add(note);
-
-            IListItemDialog viewer = new ItemInfoForm();
-            viewer.ListItem = RecordStore.GetAllData().Single();
-            viewer.Reset();
-            Assert.Equal("Shopping", ((Form)viewer).Text);
-            Assert.Equal("milk" + Environment.NewLine, Find<MemoEdit>((Form)viewer, StringResolver.GetString(1492)).Text);
-            ((Form)viewer).Dispose();
-        }
-
-        [Fact]
         public void EditingStopsWhereEachEditFormsEditorNeedsAHiddenValue()
         {
             // Each edit form builds its editor, which shows its icon from SpriteSheet ...

@@ -177,20 +177,6 @@ namespace App.Dialogs.Tests
         }
 
         [Fact]
-        public void TheIdleLockLeavesTheStoreUnreadableUntilThePasswordIsGivenAgain()
-        {
-            string file = NewStore("secret", Aes.Create());
-            // As StartForm.timer1_Tick clears the store, then RequestPassword restores its path.
-            RecordStore.DataFile = null;
-            RecordStore.CurrentPassword = null;
-            RecordStore.SymmetricAlgorithm = null;
-            RecordStore.DataFile = file;
-
-            Assert.Throws<ArgumentNullException>(() => RecordStore.GetAllData());
-            Assert.Equal(new[] { "Mail" }, OpenWith(file, Answered("secret", "AES")));
-        }
-
-        [Fact]
         public void IdleTimeFormSavesTheIdleMinutes()
         {
             int before = Settings.Default.IdleTime;

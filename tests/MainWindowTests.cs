@@ -1,0 +1,215 @@
+using System;
+using System.Data.SQLite;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Security.Cryptography;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using IxviVik.SecretsKeeper.UI.Controls;
+using IxviVik.SecretsKeeper.UI.Properties;
+using Persistence;
+using Xunit;
+
+namespace App.Dialogs.Tests
+{
+    /// <summary>
+    /// The main window with a store named on the command line, driven through its own controls.
+    /// Its Load is not run: it stops at a hidden value (the add form's editors look up their icons).
+    /// </summary>
+    [Collection("RecordStore")]
+    public class MainWindowTests : IDisposable
+    {
+        private readonly string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".swd");
+        private StartForm window;
+
+        public void Dispose()
+        {
+            window.Dispose();
+            RecordStore.DataFile = null;
+            File.Delete(file);
+        }
+
+        private static ElementRecord Record(FieldKind kind, string title)
+        {
+            var record = new ElementRecord { Type = kind };
+            record.Data[DbFields.F_ID] = Guid.NewGuid().ToString();
+            record.Data[DbFields.F_NAME] = title;
+            record.Data[StringResolver.GetString(1147)] = title + " notes";
+            return record;
+        }
+
+        /// <summary>
+        /// A store with these records, opened by the main window as the start does with a file
+        /// named on the command line, its password given.
+        /// </summary>
+        private void Open(params ElementRecord[] records)
+        {
+            RecordStore.DataFile = null;
+            RecordStore.DataFile = file;
+            RecordStore.CurrentPassword = "secret";
+            RecordStore.SymmetricAlgorithm = Aes.Create();
+            RecordStore.Save();
+            foreach (ElementRecord record in records)
+            {
+                ItemRepository.Add(record);
+            }
+            window = new StartForm(file);
+            RecordStore.CurrentPassword = "secret";
+            RecordStore.SymmetricAlgorithm = Aes.Create();
+        }
+
+        private T Find<T>(string name) where T : Control
+        {
+            return (T)window.Controls.Find(name, true).Single();
+        }
+
+        private string[] Listed()
+        {
+            return Find<ItemListView>("secretControl1").Items.Select(x => x.Data[DbFields.F_NAME]).ToArray();
+        }
+
+        private ListItem Row(string title)
+        {
+            return window.Controls.Find("scrollableControl1", true).Single().Controls.OfType<ListItem>().Single(x => x.Title == title);
+        }
+
+        /// <summary>
+        /// What a click, a key or a link does to a control, through its own On... method.
+        /// </summary>
+        private static void Raise(Control control, string method, EventArgs e)
+        {
+            control.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { e.GetType() }, null).Invoke(control, new object[] { e });
+        }
+
+        private void ChooseTab(string name)
+        {
+            var tab = Find<MenuItemControl>(name);
+            Raise(tab, "OnClick", EventArgs.Empty);
+            Assert.True(tab.IsActive);
+        }
+
+        [Fact]
+        public void EachTabListsItsKindsOfRecord()
+        {
+            Open(Record(FieldKind.Web, "Mail"), Record(FieldKind.Card, "Visa"), Record(FieldKind.Note, "Shopping"), Record(FieldKind.License, "Editor"));
+
+            ChooseTab("menuItemFilebox");
+            Assert.Equal(new[] { "Visa" }, Listed());
+            ChooseTab("menuItemDictionary");
+            Assert.Equal(new[] { "Shopping" }, Listed());
+            ChooseTab("menuItemHistory");
+            Assert.Equal(new[] { "Mail" }, Listed());
+            Assert.False(Find<MenuItemControl>("menuItemFilebox").IsActive);
+            ChooseTab("menuItemLog");
+            Assert.Empty(Listed());
+        }
+
+        [Fact]
+        public void SearchNarrowsTheListAndAnEmptySearchReloadsIt()
+        {
+            Open(Record(FieldKind.Web, "Shop"), Record(FieldKind.Web, "Shop account"), Record(FieldKind.Email, "Mail"));
+            ChooseTab("menuItemHistory");
+            var search = Find<TextEdit>("textSearch");
+
+            search.Text = "SHOP";
+            Raise(search, "OnKeyPress", new KeyPressEventArgs((char)Keys.Enter));
+            Assert.Equal(new[] { "Shop", "Shop account" }, Listed().OrderBy(x => x));
+            search.Text = "account";
+            Raise(Find<PictureBox>("pictureSearch"), "OnClick", EventArgs.Empty);
+            Assert.Equal(new[] { "Shop account" }, Listed());
+            search.Text = "";
+            Raise(search, "OnKeyPress", new KeyPressEventArgs((char)Keys.Enter));
+            Assert.Equal(3, Listed().Length);
+        }
+
+        [Fact]
+        public void TheRowOpensTheViewerOfItsKind()
+        {
+            Open(Record(FieldKind.Note, "Shopping"));
+            ChooseTab("menuItemDictionary");
+            string shown = null;
+            var answer = new Timer { Interval = 100 };
+            answer.Tick += (sender, e) =>
+            {
+                Form viewer = Application.OpenForms.OfType<ItemInfoForm>().SingleOrDefault();
+                if (viewer != null)
+                {
+                    shown = viewer.Text;
+                    viewer.Close();
+                }
+            };
+            answer.Start();
+            Raise(Row("Shopping"), "OnDoubleClick", EventArgs.Empty);
+            answer.Dispose();
+
+            Assert.Equal("Shopping", shown);
+        }
+
+        [Fact]
+        public void TheRowDeletesAStoredFileWithItsRecord()
+        {
+            var attachment = new ElementRecord { Type = FieldKind.Attachment };
+            attachment.Data[SecretActWords.Bytes] = Guid.NewGuid().ToString();
+            attachment.Data[SecretActWords.Name] = "scan.pdf";
+            Open(attachment, Record(FieldKind.Note, "Shopping"));
+            string source = Path.GetTempFileName();
+            RecordStore.WriteSecretFileToDisk(new FileInfo(source), attachment.Data[SecretActWords.Bytes]);
+            File.Delete(source);
+            ChooseTab("menuItemDictionary");
+
+            ListItem row = Row("scan.pdf");
+            Raise(row, "OnClick", EventArgs.Empty);
+            LinkLabel delete = row.Controls.OfType<LinkLabel>().Single(x => x.Text == "Delete");
+            Raise(delete, "OnLinkClicked", new LinkLabelLinkClickedEventArgs(delete.Links[0]));
+
+            Assert.Equal(new[] { "Shopping" }, Listed());
+            Assert.Equal(new[] { "Shopping" }, RecordStore.GetAllData().Select(x => x.Data[DbFields.F_NAME]));
+            using (var connection = new SQLiteConnection("Data Source=" + file))
+            {
+                connection.Open();
+                Assert.Equal(0L, new SQLiteCommand("SELECT COUNT(*) FROM files", connection).ExecuteScalar());
+            }
+        }
+
+        [Fact]
+        public void TheIdleLockClosesTheStoreAndOpensItAgainWithThePassword()
+        {
+            Open(Record(FieldKind.Web, "Mail"));
+            int idleTime = Settings.Default.IdleTime;
+            Settings.Default.IdleTime = 1;
+            var tick = (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), window, "timer1_Tick");
+            bool asked = false;
+            var answer = new Timer { Interval = 100 };
+            answer.Tick += (sender, e) =>
+            {
+                PasswordDialog dialog = Application.OpenForms.OfType<PasswordDialog>().SingleOrDefault();
+                if (dialog != null)
+                {
+                    // Asked with the store closed.
+                    asked = RecordStore.DataFile == null && RecordStore.CurrentPassword == null;
+                    dialog.Controls.Find("passwordEdit", true).OfType<TextEdit>().Single().Text = "secret";
+                    dialog.Controls.Find("okButton", true).OfType<SimpleButton>().Single().PerformClick();
+                }
+            };
+            answer.Start();
+            try
+            {
+                for (int i = 0; i < 60 * 1000; i++)
+                {
+                    tick(window, EventArgs.Empty);
+                }
+            }
+            finally
+            {
+                answer.Dispose();
+                Settings.Default.IdleTime = idleTime;
+            }
+
+            Assert.True(asked);
+            Assert.Equal(file, RecordStore.DataFile);
+            Assert.Equal("secret", RecordStore.CurrentPassword);
+            Assert.Equal(new[] { "Mail" }, Listed());
+        }
+    }
+}
