@@ -106,6 +106,33 @@ namespace App.Dialogs.Tests
         }
 
         [Fact]
+        public void AWrongPasswordIsReportedAndAskedAgainAndCancellingClosesTheStore()
+        {
+            Open(Record(FieldKind.Web, "Mail"));
+            RecordStore.CurrentPassword = "wrong";
+            var shown = new System.Collections.Generic.List<string>();
+            var answer = new Timer { Interval = 100 };
+            answer.Tick += (sender, e) =>
+            {
+                foreach (Form open in Application.OpenForms.Cast<Form>().Where(x => x.Modal).ToList())
+                {
+                    shown.Add(open is PasswordDialog ? "password" : open.Text);
+                    open.Close();
+                }
+            };
+            answer.Start();
+            ChooseTab("menuItemHistory");
+            answer.Dispose();
+
+            // The message box, with the program's caption, then the password prompt.
+            Assert.Equal(new[] { AppResources.StartForm_LoadData_Secret_Box, "password" }, shown);
+            Assert.Null(window.DataFile);
+            Assert.Null(RecordStore.DataFile);
+            Assert.Null(RecordStore.CurrentPassword);
+            Assert.Empty(Listed());
+        }
+
+        [Fact]
         public void SearchNarrowsTheListAndAnEmptySearchReloadsIt()
         {
             Open(Record(FieldKind.Web, "Shop"), Record(FieldKind.Web, "Shop account"), Record(FieldKind.Email, "Mail"));
