@@ -14,7 +14,6 @@ namespace App.Dialogs
     /// </summary>
     public class RecordEditor : XtraUserControl
     {
-        private const string TitleKey = "Title";
         private const string UsernameKey = "Username";
         private const string PasswordKey = "Password";
         private const string NameKey = "FullName";
@@ -69,7 +68,7 @@ namespace App.Dialogs
         /// </summary>
         public void LoadFromRecord()
         {
-            titleTextEdit.Text = CurrentRecord.Data[TitleKey];
+            titleTextEdit.Text = CurrentRecord.Data[DbFields.F_NAME];
             usernameTextEdit.Text = CurrentRecord.Data[UsernameKey];
             passwordTextEdit.Text = CurrentRecord.Data[PasswordKey];
             nameTextEdit.Text = CurrentRecord.Data[NameKey];
@@ -142,7 +141,6 @@ namespace App.Dialogs
 
         private void StoreFields()
         {
-            CurrentRecord.Data[TitleKey] = titleTextEdit.Text;
             CurrentRecord.Data[DbFields.F_NAME] = titleTextEdit.Text;
             CurrentRecord.Data[UsernameKey] = usernameTextEdit.Text;
             CurrentRecord.Data[PasswordKey] = passwordTextEdit.Text;
