@@ -652,18 +652,18 @@ namespace App.Dialogs
 
         private void timer1_Tick(object sender, EventArgs e)
         {
-            // Counts ticks, not elapsed time. The limit is IdleTime * 60 * 1000 ticks; for
-            // example, IdleTime 5 gives 300000 ticks. PreFilterMessage resets the count to 0 on
-            // any user input.
-            if ((_lastMessageId = _lastMessageId + 1) >= Settings.Default.IdleTime * 60 * 1000)
+            // Counts ticks of the timer's own interval, so the limit is IdleTime minutes of
+            // ticks; for example, IdleTime 5 at 100 ms gives 3000 ticks. PreFilterMessage resets
+            // the count to 0 on any user input.
+            if ((_lastMessageId = _lastMessageId + 1) >= Settings.Default.IdleTime * 60 * 1000 / timer1.Interval)
             {
                 timer1.Enabled = false;
                 timer1.Stop();
-                // Disposes up to two of the most recently opened forms, such as a dialog left open
-                // over the window. The count is checked again before each one.
-                if (Application.OpenForms.Count > 0)
+                // Disposes up to two of the most recently opened forms above the main window,
+                // such as a dialog left open over it. The count is checked again before each one.
+                if (Application.OpenForms.Count > 1)
                     Application.OpenForms[Application.OpenForms.Count - 1].Dispose();
-                if (Application.OpenForms.Count > 0)
+                if (Application.OpenForms.Count > 1)
                     Application.OpenForms[Application.OpenForms.Count - 1].Dispose();
 
                 // Keeps the path in _data before clearing it. With _changeActiveTab set, a
