@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Xml;
 using System.Xml.Linq;
 namespace App.Dialogs {
     public class ElementRecord : IFieldDefinition {
@@ -40,7 +41,7 @@ namespace App.Dialogs {
             if (a != null) this.Type = (FieldKind)int.Parse(a.Value);
             // A later child with the same local name overwrites the earlier one; entries already
             // present are kept.
-            foreach (XElement b in element.Elements()) this.Data[b.Name.LocalName] = b.Value;
+            foreach (XElement b in element.Elements()) this.Data[XmlConvert.DecodeName(b.Name.LocalName)] = b.Value;
         }
     }
 }

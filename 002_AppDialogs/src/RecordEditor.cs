@@ -8,19 +8,19 @@ namespace App.Dialogs
 {
     /// <summary>
     /// Editor for the personal details kept in a wallet: a title, login, full name, e-mail, phone,
-    /// address and notes. RecordForm shows a wallet record under keys that no stored record can
-    /// carry (several begin with a digit, which no XML name can), so these keep plain names. Mode
-    /// chooses whether Save adds a new record or overwrites CurrentRecord.
+    /// address and notes, each under the key RecordForm shows it by. Mode chooses whether Save
+    /// adds a new record or overwrites CurrentRecord.
     /// </summary>
     public class RecordEditor : XtraUserControl
     {
-        private const string UsernameKey = "Username";
-        private const string PasswordKey = "Password";
-        private const string NameKey = "FullName";
-        private const string EmailKey = "Email";
-        private const string PhoneKey = "Phone";
-        private const string AddressKey = "Address";
-        private const string NotesKey = "Notes";
+        internal const string TitleKey = "46bf218f70a4a054f2864a56b2f706c1";
+        internal const string UsernameKey = "28paPWV48O4oA2LLvttIjQ3G";
+        internal const string PasswordKey = "8FKeCycidQbjdltPYBeuPn73";
+        internal const string NameKey = "suQ7M4S4WoyOJD4WZF82xsnA";
+        internal const string EmailKey = "oaZCJ1IUo0KJXorKX393lc1P";
+        internal const string PhoneKey = "as1FtCXuB3f1So6mHKGVCSnF";
+        internal const string AddressKey = "Ylnq8eoFfiaHOrhZXBdLN07K";
+        internal const string NotesKey = "1JyEcL05JXoa7FSHgdUdUaWU";
 
         /// <summary>
         /// ToggleMode.Add, the default, makes Save add a record; any other value updates
@@ -68,7 +68,7 @@ namespace App.Dialogs
         /// </summary>
         public void LoadFromRecord()
         {
-            titleTextEdit.Text = CurrentRecord.Data[DbFields.F_NAME];
+            titleTextEdit.Text = CurrentRecord.Data[TitleKey];
             usernameTextEdit.Text = CurrentRecord.Data[UsernameKey];
             passwordTextEdit.Text = CurrentRecord.Data[PasswordKey];
             nameTextEdit.Text = CurrentRecord.Data[NameKey];
@@ -141,7 +141,7 @@ namespace App.Dialogs
 
         private void StoreFields()
         {
-            CurrentRecord.Data[DbFields.F_NAME] = titleTextEdit.Text;
+            CurrentRecord.Data[TitleKey] = titleTextEdit.Text;
             CurrentRecord.Data[UsernameKey] = usernameTextEdit.Text;
             CurrentRecord.Data[PasswordKey] = passwordTextEdit.Text;
             CurrentRecord.Data[NameKey] = nameTextEdit.Text;

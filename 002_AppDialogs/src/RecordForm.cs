@@ -67,8 +67,8 @@ namespace App.Dialogs
             copyNicknameLink.Visible = (string.IsNullOrEmpty(ListItem.Data["suQ7M4S4WoyOJD4WZF82xsnA"]) ? 1 : 0) == 0;
             copyEmailLink.Visible = (string.IsNullOrEmpty(ListItem.Data["oaZCJ1IUo0KJXorKX393lc1P"]) ? 1 : 0) == 0;
             copyPhoneLink.Visible = (string.IsNullOrEmpty(ListItem.Data["as1FtCXuB3f1So6mHKGVCSnF"]) ? 1 : 0) == 0;
-            copyNotesLink.Visible = (string.IsNullOrEmpty(ListItem.Data["Ylnq8eoFfiaHOrhZXBdLN07K"]) ? 1 : 0) == 0;
-            copyAddressLink.Visible = (string.IsNullOrEmpty(ListItem.Data["1JyEcL05JXoa7FSHgdUdUaWU"]) ? 1 : 0) == 0;
+            copyNotesLink.Visible = (string.IsNullOrEmpty(ListItem.Data["1JyEcL05JXoa7FSHgdUdUaWU"]) ? 1 : 0) == 0;
+            copyAddressLink.Visible = (string.IsNullOrEmpty(ListItem.Data["Ylnq8eoFfiaHOrhZXBdLN07K"]) ? 1 : 0) == 0;
         }
 
         public IFieldDefinition ListItem

@@ -5,6 +5,7 @@ using System.IO;
 using System.Linq;
 using System.Security.Cryptography;
 using System.Text;
+using System.Xml;
 using System.Xml.Linq;
 using App.Dialogs;
 
@@ -32,7 +33,7 @@ namespace Persistence
         private static readonly string[][] KeyGroups =
         {
             new[] { "ID", "Hash", "GUID", "id", DbFields.F_ID },
-            new[] { "Title", "Name", DbFields.F_NAME },
+            new[] { "Title", "Name", RecordEditor.TitleKey, DbFields.F_NAME },
             new[] { "Icon", DbFields.F_ICON }
         };
 
@@ -202,7 +203,7 @@ namespace Persistence
         private static byte[] ToXml(IFieldDefinition item)
         {
             var element = new XElement("item", new XAttribute(StringResolver.Resolve(5593), (int)item.Type),
-                item.Data.Select(pair => new XElement(pair.Key, pair.Value)));
+                item.Data.Select(pair => new XElement(XmlConvert.EncodeLocalName(pair.Key), pair.Value)));
             return Encoding.UTF8.GetBytes(element.ToString());
         }
 
