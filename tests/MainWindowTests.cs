@@ -174,6 +174,46 @@ namespace App.Dialogs.Tests
         }
 
         [Fact]
+        public void AWalletRecordIsListedAndViewedUnderTheKeysItsEditorWrites()
+        {
+            var wallet = new ElementRecord { Type = FieldKind.Wallet };
+            wallet.Data[DbFields.F_ID] = Guid.NewGuid().ToString();
+            wallet.Data[RecordEditor.TitleKey] = "Home";
+            wallet.Data[RecordEditor.UsernameKey] = "sam";
+            wallet.Data[RecordEditor.PasswordKey] = "k3#Vq9!x";
+            wallet.Data[RecordEditor.NameKey] = "Sam Lee";
+            wallet.Data[RecordEditor.EmailKey] = "sam@example.org";
+            wallet.Data[RecordEditor.PhoneKey] = "555 0100";
+            wallet.Data[RecordEditor.AddressKey] = "1 Main St";
+            wallet.Data[RecordEditor.NotesKey] = "";
+            Open(wallet);
+            RecordStore.DataFile = null;
+            RecordStore.DataFile = file;
+            ChooseTab("menuItemLog");
+            Assert.Equal(new[] { "Home" }, Listed());
+
+            string[] shown = null;
+            var answer = new Timer { Interval = 100 };
+            answer.Tick += (sender, e) =>
+            {
+                Form viewer = Application.OpenForms.OfType<RecordForm>().SingleOrDefault();
+                if (viewer != null)
+                {
+                    shown = new[] { "usernameEdit", "passwordEdit", "nicknameEdit", "emailEdit", "phoneEdit", "addressEdit" }
+                        .Select(x => viewer.Controls.Find(x, true).Single().Text)
+                        .Concat(new[] { viewer.Text, viewer.Controls.Find("copyAddressLink", true).Single().Visible + "", viewer.Controls.Find("copyNotesLink", true).Single().Visible + "" }).ToArray();
+                    viewer.Close();
+                }
+            };
+            answer.Start();
+            LinkLabel view = Row("Home").Controls.OfType<LinkLabel>().Single(x => x.Text == "View");
+            Raise(view, "OnLinkClicked", new LinkLabelLinkClickedEventArgs(view.Links[0]));
+            answer.Dispose();
+
+            Assert.Equal(new[] { "sam", "k3#Vq9!x", "Sam Lee", "sam@example.org", "555 0100", "1 Main St", "Home", "True", "False" }, shown);
+        }
+
+        [Fact]
         public void TheRowDeletesAStoredFileWithItsRecord()
         {
             var attachment = new ElementRecord { Type = FieldKind.Attachment };
@@ -200,37 +240,51 @@ namespace App.Dialogs.Tests
         }
 
         [Fact]
-        public void TheIdleLockClosesTheStoreAndOpensItAgainWithThePassword()
+        public void TheIdleLockComesAfterTheIdleMinutesClosesTheDialogsAndTheStoreAndOpensItAgain()
         {
             Open(Record(FieldKind.Web, "Mail"));
             int idleTime = Settings.Default.IdleTime;
             Settings.Default.IdleTime = 1;
             var tick = (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), window, "timer1_Tick");
+            // The main window's Load stops at a hidden value, so a plain form stands for it, and
+            // the splash screen its Load would close is closed here.
+            Application.OpenForms.OfType<ShieldSplashScreen>().Single().Dispose();
+            var main = new Form();
+            var dialog = new Form();
+            main.Show();
+            dialog.Show(main);
             bool asked = false;
             var answer = new Timer { Interval = 100 };
             answer.Tick += (sender, e) =>
             {
-                PasswordDialog dialog = Application.OpenForms.OfType<PasswordDialog>().SingleOrDefault();
-                if (dialog != null)
+                PasswordDialog prompt = Application.OpenForms.OfType<PasswordDialog>().SingleOrDefault();
+                if (prompt != null)
                 {
                     // Asked with the store closed.
                     asked = RecordStore.DataFile == null && RecordStore.CurrentPassword == null;
-                    dialog.Controls.Find("passwordEdit", true).OfType<TextEdit>().Single().Text = "secret";
-                    dialog.Controls.Find("okButton", true).OfType<SimpleButton>().Single().PerformClick();
+                    prompt.Controls.Find("passwordEdit", true).OfType<TextEdit>().Single().Text = "secret";
+                    prompt.Controls.Find("okButton", true).OfType<SimpleButton>().Single().PerformClick();
                 }
             };
             answer.Start();
             try
             {
-                for (int i = 0; i < 60 * 1000; i++)
+                // One minute of the timer's 100 ms ticks.
+                for (int i = 1; i < 600; i++)
                 {
                     tick(window, EventArgs.Empty);
                 }
+                Assert.False(dialog.IsDisposed);
+                Assert.Equal(file, RecordStore.DataFile);
+                tick(window, EventArgs.Empty);
+                Assert.True(dialog.IsDisposed);
+                Assert.False(main.IsDisposed);
             }
             finally
             {
                 answer.Dispose();
                 Settings.Default.IdleTime = idleTime;
+                main.Dispose();
             }
 
             Assert.True(asked);
