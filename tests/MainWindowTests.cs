@@ -156,6 +156,7 @@ namespace App.Dialogs.Tests
             Open(Record(FieldKind.Note, "Shopping"));
             ChooseTab("menuItemDictionary");
             string shown = null;
+            bool listUsable = true;
             var answer = new Timer { Interval = 100 };
             answer.Tick += (sender, e) =>
             {
@@ -163,6 +164,7 @@ namespace App.Dialogs.Tests
                 if (viewer != null)
                 {
                     shown = viewer.Text;
+                    listUsable = Find<Control>("scrollableControl1").Enabled;
                     viewer.Close();
                 }
             };
@@ -171,6 +173,9 @@ namespace App.Dialogs.Tests
             answer.Dispose();
 
             Assert.Equal("Shopping", shown);
+            // The list is disabled while the viewer is open, and usable again after.
+            Assert.False(listUsable);
+            Assert.True(Find<Control>("scrollableControl1").Enabled);
         }
 
         [Fact]
@@ -193,12 +198,20 @@ namespace App.Dialogs.Tests
             Assert.Equal(new[] { "Home" }, Listed());
 
             string[] shown = null;
+            int overlaps = -1;
+            int[] beside = null;
             var answer = new Timer { Interval = 100 };
             answer.Tick += (sender, e) =>
             {
                 Form viewer = Application.OpenForms.OfType<RecordForm>().SingleOrDefault();
                 if (viewer != null)
                 {
+                    Func<string, int> top = x => viewer.Controls.Find(x, true).Single().Top;
+                    // No box lies over another, and the password and the notes have their own
+                    // label and copy link beside them.
+                    overlaps = viewer.Controls.OfType<TextEdit>().Count(x => viewer.Controls.OfType<TextEdit>().Any(y => y != x && y.Bounds.IntersectsWith(x.Bounds)));
+                    beside = new[] { top("passwordLabel"), top("copyPasswordLink") }.Select(x => x - top("passwordEdit"))
+                        .Concat(new[] { top("notesLabel"), top("copyNotesLink") }.Select(x => x - top("notesEdit"))).ToArray();
                     shown = new[] { "usernameEdit", "passwordEdit", "nicknameEdit", "emailEdit", "phoneEdit", "addressEdit" }
                         .Select(x => viewer.Controls.Find(x, true).Single().Text)
                         .Concat(new[] { viewer.Text, viewer.Controls.Find("copyAddressLink", true).Single().Visible + "", viewer.Controls.Find("copyNotesLink", true).Single().Visible + "" }).ToArray();
@@ -211,6 +224,8 @@ namespace App.Dialogs.Tests
             answer.Dispose();
 
             Assert.Equal(new[] { "sam", "k3#Vq9!x", "Sam Lee", "sam@example.org", "555 0100", "1 Main St", "Home", "True", "False" }, shown);
+            Assert.Equal(0, overlaps);
+            Assert.All(beside, x => Assert.InRange(x, -3, 3));
         }
 
         [Fact]

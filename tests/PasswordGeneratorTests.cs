@@ -27,6 +27,14 @@ namespace App.Dialogs.Tests
         }
 
         [Fact]
+        public void TheEntropyOfALongPasswordGrowsWithItsLength()
+        {
+            var generator = new PasswordGenerator(true, true, true, true);
+
+            Assert.Equal(10 * generator.CalculateEntropy(30), generator.CalculateEntropy(300), 6);
+        }
+
+        [Fact]
         public void ReturnsNullWhenNoKindIsAllowed()
         {
             Assert.Null(new PasswordGenerator(false, false, false, false).Generate(20, 20));

@@ -72,6 +72,7 @@ namespace App.Dialogs
             // The picker's choice goes through SetIcon, so the image and currentIcon stay in step.
             dialog.OnIconSelected = SetIcon;
             dialog.ShowDialog();
+            dialog.Dispose();
         }
 
         private void SetIcon(int iconNumber)

@@ -72,6 +72,7 @@ namespace App.Dialogs {
             // needed.
             iconPicker.OnIconSelected = IconSelected;
             var result = iconPicker.ShowDialog();
+            iconPicker.Dispose();
         }
 
         private void IconSelected(int iconIndex) {
@@ -186,7 +187,7 @@ namespace App.Dialogs {
         private void ApplyTypeIcon() {
             // Only these names, in any letter case, set a new index. Any other text keeps the
             // current one.
-            switch (typeComboBox.SelectedText.ToLowerInvariant()) {
+            switch (typeComboBox.Text.ToLowerInvariant()) {
                 case "facebook": _iconIndex = 48; break;
                 case "google": _iconIndex = 24; break;
                 case "twitter": _iconIndex = 34; break;
@@ -208,6 +209,7 @@ namespace App.Dialogs {
             // the required marker.
             passwordForm.OnPasswordSave += PasswordGenerated;
             var result = passwordForm.ShowDialog(this);
+            passwordForm.Dispose();
         }
 
         protected override void Dispose(bool disposing) {

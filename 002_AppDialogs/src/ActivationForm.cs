@@ -47,6 +47,7 @@ namespace App.Dialogs
                 // The URL is passed unchanged as the whole argument string.
                 process.StartInfo.Arguments = url;
                 process.Start();
+                process.Dispose();
             }
         }
 
@@ -58,6 +59,7 @@ namespace App.Dialogs
             if (key != null)
             {
                 var value = (string)key.GetValue(null, null);
+                key.Close();
                 // Only the text before the first comma of the registry default value is used as
                 // the executable path; a value with no comma is used whole.
                 return value.Split(new[] { ',' })[0];

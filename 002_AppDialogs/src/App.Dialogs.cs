@@ -75,6 +75,7 @@ namespace App.Dialogs
             picker = form;
             form.OnIconSelected = OnIconSelected;
             picker.ShowDialog();
+            picker.Dispose();
         }
 
         /// <summary>
@@ -274,6 +275,7 @@ namespace App.Dialogs
             PasswordPromptForm form = new PasswordPromptForm();
             form.OnPasswordSave += OnPasswordSaved;
             form.ShowDialog(this);
+            form.Dispose();
         }
 
         protected override void Dispose(bool disposing)

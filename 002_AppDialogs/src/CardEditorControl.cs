@@ -71,6 +71,7 @@ namespace App.Dialogs {
 			iconPicker.OnIconSelected = new IconPickerForm.IconSelectedHandler(IconSelected);
 
 			iconPicker.ShowDialog();
+			iconPicker.Dispose();
 		}
 
 		private void IconSelected(int iconId) {
@@ -85,11 +86,11 @@ namespace App.Dialogs {
 			if(pinHidden) {
 				showPinLink.Text = AppResources.Hide_PIN;
 				pinHidden = false;
-				cardNumberTextEdit.Properties.UseSystemPasswordChar = false;
+				pinTextEdit.Properties.UseSystemPasswordChar = false;
 			} else {
 				showPinLink.Text = AppResources.Show_PIN;
 				pinHidden = true;
-				cardNumberTextEdit.Properties.UseSystemPasswordChar = true;
+				pinTextEdit.Properties.UseSystemPasswordChar = true;
 			}
 		}
 
@@ -177,8 +178,9 @@ namespace App.Dialogs {
 		/// </summary>
 		private bool ValidateInput() {
 			bool nameMissing = MarkIfEmpty(nameErrorLabel, nameTextEdit.Text);
-			// EditValue must be non-null here, or ToString throws.
-			bool typeMissing = MarkIfEmpty(typeErrorLabel, paymentTypeComboBox.EditValue.ToString());
+			// EditValue must be non-null here, or ToString throws. The first item, "Select ...",
+			// is no type.
+			bool typeMissing = MarkIfEmpty(typeErrorLabel, paymentTypeComboBox.SelectedIndex == 0 ? null : paymentTypeComboBox.EditValue.ToString());
 			bool pinMissing = MarkIfEmpty(pinErrorLabel, pinTextEdit.Text);
 
 			return !(nameMissing || typeMissing || pinMissing);
@@ -200,7 +202,7 @@ namespace App.Dialogs {
 		}
 
 		private void paymentTypeComboBox_TextChanged(object sender, EventArgs e) {
-			typeErrorLabel.Visible = string.IsNullOrEmpty(paymentTypeComboBox.EditValue.ToString());
+			typeErrorLabel.Visible = paymentTypeComboBox.SelectedIndex == 0 || string.IsNullOrEmpty(paymentTypeComboBox.EditValue.ToString());
 		}
 
 		private void pinTextEdit_TextChanged(object sender, EventArgs e) {
@@ -213,8 +215,8 @@ namespace App.Dialogs {
 		}
 
 		/// <summary>
-		/// Every key read here must exist in Record.Data. The card number and CVV are masked on
-		/// load regardless of earlier toggling.
+		/// Every key read here must exist in Record.Data. The PIN and CVV are masked on load
+		/// regardless of earlier toggling, and their links offer to show them again.
 		/// </summary>
 		internal void LoadFromRecord() {
 			nameTextEdit.Text = Record.Data[Fields.Name];
@@ -223,11 +225,13 @@ namespace App.Dialogs {
 			issuingBankTextEdit.Text = Record.Data[Fields.BankName];
 
 			pinTextEdit.Text = Record.Data[Fields.PIN];
+			pinTextEdit.Properties.UseSystemPasswordChar = pinHidden = true;
+			showPinLink.Text = AppResources.Show_PIN;
 			cardNumberTextEdit.Text = Record.Data[Fields.CardNumber];
-			cardNumberTextEdit.Properties.UseSystemPasswordChar = true;
 
 			cvvTextEdit.Text = Record.Data[Fields.CVV];
-			cvvTextEdit.Properties.UseSystemPasswordChar = true;
+			cvvTextEdit.Properties.UseSystemPasswordChar = cvvHidden = true;
+			showCvvLink.Text = AppResources.Show_CVV;
 
 			expiryComboBox.EditValue = Record.Data[Fields.ExpDate];
 			accountTypeComboBox.EditValue = Record.Data[Fields.Type];
@@ -501,7 +505,6 @@ namespace App.Dialogs {
 			// 
 			this.cardNumberTextEdit.Location = new System.Drawing.Point(144, 116);
 			this.cardNumberTextEdit.Name = "CardNumberTB";
-			this.cardNumberTextEdit.Properties.UseSystemPasswordChar = true;
 			this.cardNumberTextEdit.Size = new System.Drawing.Size(232, 20);
 			this.cardNumberTextEdit.TabIndex = 82;
 			// 
@@ -509,6 +512,7 @@ namespace App.Dialogs {
 			// 
 			this.pinTextEdit.Location = new System.Drawing.Point(144, 96);
 			this.pinTextEdit.Name = "PINNoTB";
+			this.pinTextEdit.Properties.UseSystemPasswordChar = true;
 			this.pinTextEdit.Size = new System.Drawing.Size(232, 20);
 			this.pinTextEdit.TabIndex = 88;
             this.pinTextEdit.TextChanged += new System.EventHandler(this.pinTextEdit_TextChanged);

@@ -234,6 +234,7 @@ namespace App.Dialogs
             var icons = new IconPickerForm(iconIndex);
             icons.OnIconSelected = OnIconChanged;
             icons.ShowDialog();
+            icons.Dispose();
         }
 
         private void Cancel_Button_Click(object sender, EventArgs e)
@@ -248,13 +249,13 @@ namespace App.Dialogs
         {
             if (isPasswordShown)
             {
-                show_hide_password_linkLabel.Text = AppResources.Hide_Password;
+                show_hide_password_linkLabel.Text = AppResources.Show_Password;
                 isPasswordShown = false;
                 Password_Textbox.Properties.UseSystemPasswordChar = true;
             }
             else
             {
-                show_hide_password_linkLabel.Text = AppResources.Show_Password;
+                show_hide_password_linkLabel.Text = AppResources.Hide_Password;
                 isPasswordShown = true;
                 Password_Textbox.Properties.UseSystemPasswordChar = false;
             }
@@ -265,6 +266,7 @@ namespace App.Dialogs
             var pg = new PasswordPromptForm();
             pg.OnPasswordSave += OnPasswordSaved;
             pg.ShowDialog(this);
+            pg.Dispose();
         }
 
         private void OnPasswordSaved(object sender, PasswordPromptForm.PasswordSavedEventArgs e)

@@ -37,6 +37,10 @@ namespace App.Dialogs
 			// visibility follows whether the value exists.
 			this.copyAccountLink.Visible = ((string.IsNullOrEmpty(this.ListItem.Data[StringResolver.GetString(1147)]) ? 1 : 0) == EmbeddedResourceReader.ReadInt32(28133));
 			this.copyHintLink.Visible = ((string.IsNullOrEmpty(this.ListItem.Data[StringResolver.GetString(16280)]) ? 1 : 0) == EmbeddedResourceReader.ReadInt32(28137));
+			// Clipboard.SetText throws on empty text, so these copy links show only for a value.
+			this.copySecretLink.Visible = !string.IsNullOrEmpty(this.ListItem.Data[StringResolver.GetString(16249)]);
+			this.copyUserNameLink.Visible = !string.IsNullOrEmpty(this.ListItem.Data[StringResolver.GetString(1117)]);
+			this.copyPasswordLink.Visible = !string.IsNullOrEmpty(this.ListItem.Data[StringResolver.GetString(1183)]);
 		}
 
 		/// <summary>

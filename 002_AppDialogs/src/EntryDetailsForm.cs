@@ -49,6 +49,12 @@ extraValueTextEdit.Text=!string.IsNullOrEmpty(ListItem.Data[StringResolver.GetSt
 // The extra secret box shows the placeholder only when the extra value key holds text; otherwise
 // it stays empty.
 extraSecretTextEdit.Text=!string.IsNullOrEmpty(ListItem.Data[StringResolver.GetString(3818)])?StringResolver.GetString(1128):string.Empty;
+// Clipboard.SetText throws on empty text, so each copy link shows only for a stored value.
+copyLink1.Visible=!string.IsNullOrEmpty(ListItem.Data[StringResolver.GetString(3325)]);copyLink2.Visible=!string.IsNullOrEmpty(ListItem.Data[StringResolver.GetString(3334)]);
+copyLink4.Visible=!string.IsNullOrEmpty(ListItem.Data[StringResolver.GetString(3419)]);copyLink5.Visible=!string.IsNullOrEmpty(ListItem.Data[StringResolver.GetString(3507)]);
+copyPasswordLink.Visible=!string.IsNullOrEmpty(ListItem.Data[StringResolver.GetString(3546)]);copyLink6.Visible=!string.IsNullOrEmpty(ListItem.Data[StringResolver.GetString(3591)]);
+copyLink7.Visible=!string.IsNullOrEmpty(ListItem.Data[StringResolver.GetString(3620)]);copyExtraValueLink.Visible=!string.IsNullOrEmpty(ListItem.Data[StringResolver.GetString(3818)]);
+copyExtraSecretLink.Visible=!string.IsNullOrEmpty(ListItem.Data[StringResolver.GetString(3849)]);
 // This step runs after the extra fields are filled, so it overrides them. When the extra secret is
 // off, or the option box is ticked, both extra boxes are blanked and the link visibility comes
 // from the stored flags.
@@ -60,7 +66,7 @@ copyExtraSecretLink.Visible=EmbeddedResourceReader.ReadInt32(18509)!=0;showExtra
 extraSecretOptionCheckEdit.Enabled=(extraSecretCheckEdit.Checked?1:0)==EmbeddedResourceReader.ReadInt32(18517);
 // Visibility depends on whether the value under this key is empty, compared as 1 or 0 with the
 // stored number.
-copyLink3.Visible=(string.IsNullOrEmpty(ListItem.Data[StringResolver.GetString(3591)])?1:0)==EmbeddedResourceReader.ReadInt32(18521);}
+copyLink3.Visible=(string.IsNullOrEmpty(ListItem.Data[StringResolver.GetString(3382)])?1:0)==EmbeddedResourceReader.ReadInt32(18521);}
 public IFieldDefinition ListItem{get{return listItem;}set{listItem=value;}}private IFieldDefinition listItem;
 /// <summary>
 /// Clipboard.SetText throws ArgumentNullException when the text is null or empty. It needs an STA

@@ -68,6 +68,7 @@ namespace App.Dialogs
             // ShowDialog returns.
             IconPickerForm box = new IconPickerForm(_currentPicture) { OnIconSelected = OnIconSelected };
             box.ShowDialog();
+            box.Dispose();
         }
 
         private void OnIconSelected(int iconindex)
@@ -222,6 +223,7 @@ namespace App.Dialogs
             PasswordPromptForm Form = new PasswordPromptForm();
             Form.OnPasswordSave += Form_OnPasswordSave;
             Form.ShowDialog(this);
+            Form.Dispose();
         }
 
         protected override void Dispose(bool disposing)

@@ -62,10 +62,14 @@ namespace App.Dialogs
             // length.
             passwordTextEdit.Text = "2";
             passwordTextEdit.Properties.UseSystemPasswordChar = true;
+            showPasswordLink.Text = "Show";
+            passwordHidden = true;
             urlMemoEdit.Text = !string.IsNullOrEmpty(ListItem.Data["url"])
                                    ? ListItem.Data["url"]
                                    : "http://www.";
             copyUrlLink.Visible = (string.IsNullOrEmpty(ListItem.Data["url"]) ? 1 : 0) == 0;
+            copyUsernameLink.Visible = (string.IsNullOrEmpty(ListItem.Data["username"]) ? 1 : 0) == 0;
+            copyPasswordLink.Visible = (string.IsNullOrEmpty(ListItem.Data["userpass"]) ? 1 : 0) == 0;
         }
 
         private void copyUsernameLink_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)

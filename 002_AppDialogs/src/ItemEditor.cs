@@ -56,6 +56,7 @@ namespace App.Dialogs
             IconPickerForm iconPicker = new IconPickerForm(iconIndex);
             iconPicker.OnIconSelected = IconSelected;
             iconPicker.ShowDialog();
+            iconPicker.Dispose();
         }
 
         private void IconSelected(int selectedIndex)

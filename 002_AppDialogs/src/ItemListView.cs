@@ -83,7 +83,7 @@ namespace App.Dialogs
 
         public void HandleDialogShow()
         {
-            this.scrollableControl.Enabled = true;
+            this.scrollableControl.Enabled = false;
         }
 
         public void HandleDialogClose()

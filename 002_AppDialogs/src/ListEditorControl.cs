@@ -61,11 +61,11 @@ namespace App.Dialogs
             this.txtBooks_Pass.Text = this.ListItem.Data["Pass"];
             this.cmbCategory.SelectedItem = this.ListItem.Data["Category"];
             this.txtNotes.Text = this.ListItem.Data["Notes"];
-            this.cmbTestsEach.Text = this.ListItem.Data["Alert_Days"];
             // bool.Parse accepts only "True" or "False", ignoring case, and throws on anything
             // else. Edit and Add write these keys with bool.ToString(), so values saved here load
-            // back.
+            // back. Checking the box resets the days, so the stored days are set after it.
             chkBooks_General_Alert.Checked = bool.Parse(this.ListItem.Data["Alert_Active"]);
+            this.cmbTestsEach.Text = this.ListItem.Data["Alert_Days"];
             this.txtUrl.Text = this.ListItem.Data["Url"];
             this.txtCopyAction.Text = this.ListItem.Data["Action"];
             this.txtCount_Tests.Text = this.ListItem.Data["Count_Alert"];
@@ -377,6 +377,7 @@ namespace App.Dialogs
             var icons = new IconPickerForm(Icon);
             icons.OnIconSelected = new IconPickerForm.IconSelectedHandler(iconsDialog_OnIconSelected);
             icons.ShowDialog();
+            icons.Dispose();
         }
 
         /// <summary>
@@ -396,6 +397,7 @@ namespace App.Dialogs
             var dialog = new PasswordPromptForm();
             dialog.OnPasswordSave += Form_OnPasswordSave;
             dialog.ShowDialog(this);
+            dialog.Dispose();
         }
 
         /// <summary>
@@ -406,6 +408,7 @@ namespace App.Dialogs
             var dialog = new PasswordPromptForm();
             dialog.OnPasswordSave += Form_OnPasswordSave2;
             dialog.ShowDialog(this);
+            dialog.Dispose();
         }
 
         private void Form_OnPasswordSave(object sender, PasswordPromptForm.PasswordSavedEventArgs e)

@@ -85,6 +85,7 @@ namespace App.Dialogs
             IconPickerForm iconPicker = new IconPickerForm(iconIndex);
             iconPicker.OnIconSelected = IconSelected;
             iconPicker.ShowDialog();
+            iconPicker.Dispose();
         }
 
         private void IconSelected(int selectedIndex)
@@ -98,6 +99,7 @@ namespace App.Dialogs
             PasswordPromptForm passwordForm = new PasswordPromptForm();
             passwordForm.OnPasswordSave += PasswordGenerated;
             passwordForm.ShowDialog(this);
+            passwordForm.Dispose();
         }
 
         private void PasswordGenerated(object sender, PasswordPromptForm.PasswordSavedEventArgs e)

@@ -50,7 +50,7 @@ namespace App.Dialogs
         {
             // The caption is replaced by a value from the entry, overriding the designer title.
             Text = ListItem.Data["46bf218f70a4a054f2864a56b2f706c1"];
-            // The password gets no placeholder, and this method never hides its copy link.
+            // The password gets no placeholder.
             passwordEdit.Text = ListItem.Data["8FKeCycidQbjdltPYBeuPn73"];
             // A null or empty value shows the placeholder text. The copy handlers read Data rather
             // than the box text, so the placeholder is never copied.
@@ -69,6 +69,7 @@ namespace App.Dialogs
             copyPhoneLink.Visible = (string.IsNullOrEmpty(ListItem.Data["as1FtCXuB3f1So6mHKGVCSnF"]) ? 1 : 0) == 0;
             copyNotesLink.Visible = (string.IsNullOrEmpty(ListItem.Data["1JyEcL05JXoa7FSHgdUdUaWU"]) ? 1 : 0) == 0;
             copyAddressLink.Visible = (string.IsNullOrEmpty(ListItem.Data["Ylnq8eoFfiaHOrhZXBdLN07K"]) ? 1 : 0) == 0;
+            copyPasswordLink.Visible = (string.IsNullOrEmpty(ListItem.Data["8FKeCycidQbjdltPYBeuPn73"]) ? 1 : 0) == 0;
         }
 
         public IFieldDefinition ListItem
@@ -186,7 +187,7 @@ namespace App.Dialogs
             usernameEdit.Properties.BeginInit();
             SuspendLayout();
             closeButton.DialogResult = DialogResult.No;
-            closeButton.Location = new System.Drawing.Point(163, 394);
+            closeButton.Location = new System.Drawing.Point(163, 480);
             closeButton.LookAndFeel.SkinName = "VS2010";
             closeButton.LookAndFeel.UseDefaultLookAndFeel = false;
             closeButton.Name = "closeButton";
@@ -196,7 +197,7 @@ namespace App.Dialogs
             closeButton.Click += OnCloseClicked;
             copyUsernameLink.AutoSize = true;
             copyUsernameLink.LinkColor = System.Drawing.Color.FromArgb(224, 115, 0);
-            copyUsernameLink.Location = new System.Drawing.Point(461, 66);
+            copyUsernameLink.Location = new System.Drawing.Point(461, 96);
             copyUsernameLink.Name = "copyUsernameLink";
             copyUsernameLink.Size = new System.Drawing.Size(83, 19);
             copyUsernameLink.TabIndex = 4;
@@ -250,7 +251,7 @@ namespace App.Dialogs
             addressLabel.Size = new System.Drawing.Size(72, 24);
             addressLabel.TabIndex = 8;
             addressLabel.Text = "العنوان :";
-            notesEdit.Location = new System.Drawing.Point(163, 309);
+            notesEdit.Location = new System.Drawing.Point(163, 396);
             notesEdit.Name = "notesEdit";
             notesEdit.Properties.ReadOnly = true;
             notesEdit.Size = new System.Drawing.Size(365, 80);
@@ -258,7 +259,7 @@ namespace App.Dialogs
             notesLabel.AutoSize = true;
             notesLabel.Font = new System.Drawing.Font("Arial", 10.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 178);
             notesLabel.ForeColor = System.Drawing.Color.Black;
-            notesLabel.Location = new System.Drawing.Point(77, 309);
+            notesLabel.Location = new System.Drawing.Point(77, 396);
             notesLabel.Name = "notesLabel";
             notesLabel.Size = new System.Drawing.Size(80, 24);
             notesLabel.TabIndex = 8;
@@ -276,7 +277,7 @@ namespace App.Dialogs
             passwordLabel.AutoSize = true;
             passwordLabel.Font = new System.Drawing.Font("Arial", 10.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 178);
             passwordLabel.ForeColor = System.Drawing.Color.Black;
-            passwordLabel.Location = new System.Drawing.Point(113, 225);
+            passwordLabel.Location = new System.Drawing.Point(113, 63);
             passwordLabel.Name = "passwordLabel";
             passwordLabel.Size = new System.Drawing.Size(44, 24);
             passwordLabel.TabIndex = 8;
@@ -284,7 +285,7 @@ namespace App.Dialogs
             itemNameLabel.AutoSize = true;
             itemNameLabel.Font = new System.Drawing.Font("Arial", 10.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 178);
             itemNameLabel.ForeColor = System.Drawing.Color.Black;
-            itemNameLabel.Location = new System.Drawing.Point(66, 63);
+            itemNameLabel.Location = new System.Drawing.Point(66, 94);
             itemNameLabel.Name = "itemNameLabel";
             itemNameLabel.Size = new System.Drawing.Size(91, 24);
             itemNameLabel.TabIndex = 8;
@@ -292,11 +293,11 @@ namespace App.Dialogs
             usernameEdit.Location = new System.Drawing.Point(163, 94);
             usernameEdit.Name = "usernameEdit";
             usernameEdit.Properties.ReadOnly = true;
-            usernameEdit.Size = new System.Drawing.Size(365, 95);
+            usernameEdit.Size = new System.Drawing.Size(295, 95);
             usernameEdit.TabIndex = 3;
             copyNotesLink.AutoSize = true;
             copyNotesLink.LinkColor = System.Drawing.Color.FromArgb(224, 115, 0);
-            copyNotesLink.Location = new System.Drawing.Point(461, 282);
+            copyNotesLink.Location = new System.Drawing.Point(461, 398);
             copyNotesLink.Name = "copyNotesLink";
             copyNotesLink.Size = new System.Drawing.Size(83, 19);
             copyNotesLink.TabIndex = 4;
@@ -341,7 +342,7 @@ namespace App.Dialogs
             copyNicknameLink.LinkClicked += OnCopyNicknameClicked;
             copyPasswordLink.AutoSize = true;
             copyPasswordLink.LinkColor = System.Drawing.Color.FromArgb(224, 115, 0);
-            copyPasswordLink.Location = new System.Drawing.Point(461, 28);
+            copyPasswordLink.Location = new System.Drawing.Point(461, 66);
             copyPasswordLink.Name = "copyPasswordLink";
             copyPasswordLink.Size = new System.Drawing.Size(83, 19);
             copyPasswordLink.TabIndex = 4;
@@ -352,7 +353,7 @@ namespace App.Dialogs
             AutoScaleDimensions = new System.Drawing.SizeF(7f, 16f);
             AutoScaleMode = AutoScaleMode.Font;
             CancelButton = closeButton;
-            ClientSize = new System.Drawing.Size(559, 461);
+            ClientSize = new System.Drawing.Size(559, 547);
             base.Controls.Add(copyPasswordLink);
             base.Controls.Add(copyNicknameLink);
             base.Controls.Add(copyEmailLink);

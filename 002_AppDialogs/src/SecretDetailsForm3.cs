@@ -130,14 +130,15 @@ namespace App.Dialogs
             txtPassword.Properties.UseSystemPasswordChar = EmbeddedResourceReader.ReadInt32(20489) != 0;
             txtNote.Text = !string.IsNullOrEmpty(gridItem.Data[StringResolver.GetString(1147)]) ? gridItem.Data[StringResolver.GetString(1147)] : StringResolver.GetString(1158);
             // Each copy link's visibility compares an empty flag (1 for null or empty, 0
-            // otherwise) with a stored value. The title, expiry, description and password-age
-            // links are not touched here and keep their layout visibility.
+            // otherwise) with a stored value. The title and password-age links are not touched
+            // here and keep their layout visibility.
             lblNote.Visible = (string.IsNullOrEmpty(gridItem.Data[StringResolver.GetString(1147)]) ? 1 : 0) == EmbeddedResourceReader.ReadInt32(20493);
             lblCreate.Visible = (string.IsNullOrEmpty(gridItem.Data[StringResolver.GetString(12645)]) ? 1 : 0) == EmbeddedResourceReader.ReadInt32(20497);
             lblLastOpDate.Visible = (string.IsNullOrEmpty(gridItem.Data[StringResolver.GetString(12662)]) ? 1 : 0) == EmbeddedResourceReader.ReadInt32(20501);
             lblPassword.Visible = (string.IsNullOrEmpty(gridItem.Data[StringResolver.GetString(1183)]) ? 1 : 0) == EmbeddedResourceReader.ReadInt32(20505);
             lblURL.Visible = (string.IsNullOrEmpty(gridItem.Data[StringResolver.GetString(1117)]) ? 1 : 0) == EmbeddedResourceReader.ReadInt32(20509);
-            lblNote.Visible = (string.IsNullOrEmpty(gridItem.Data[StringResolver.GetString(1147)]) ? 1 : 0) == EmbeddedResourceReader.ReadInt32(20513);
+            lblExpiry.Visible = (string.IsNullOrEmpty(gridItem.Data[StringResolver.GetString(12683)]) ? 1 : 0) == EmbeddedResourceReader.ReadInt32(20513);
+            lblSHDesc.Visible = !string.IsNullOrEmpty(gridItem.Data[StringResolver.GetString(12702)]);
         }
         /// <summary>
         /// The setter only stores the reference; it does not update the shown fields.

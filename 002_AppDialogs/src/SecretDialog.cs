@@ -91,13 +91,17 @@ namespace App.Dialogs
 				if (!this.secondOptionCheckEdit.Checked)
 				{
 					this.extraFieldTextEdit.Enabled = (EmbeddedResourceReader.ReadInt32(23505) != 0);
-					this.copyExtraFieldLinkLabel.Enabled = (EmbeddedResourceReader.ReadInt32(23509) != 0);
+					this.copyExtraFieldLinkLabel.Enabled = (EmbeddedResourceReader.ReadInt32(23509) != 0) && !string.IsNullOrEmpty(this.listItem.Data[StringResolver.Get(14803)]);
 					this.extraFieldLabel.Enabled = (EmbeddedResourceReader.ReadInt32(23513) != 0);
 				}
 			}
 			// Visibility follows whether the notes are empty (1) or not (0), compared with a
 			// stored value.
 			this.copyNotesLinkLabel.Visible = ((string.IsNullOrEmpty(this.listItem.Data[StringResolver.Get(1147)]) ? 1 : 0) == EmbeddedResourceReader.ReadInt32(23517));
+			// Clipboard.SetText throws on empty text, so these copy links show only for a value.
+			this.copyFirstFieldLinkLabel.Visible = !string.IsNullOrEmpty(this.listItem.Data[StringResolver.Get(14606)]);
+			this.copySecondFieldLinkLabel.Visible = !string.IsNullOrEmpty(this.listItem.Data[StringResolver.Get(14631)]);
+			this.copyPasswordLinkLabel.Visible = !string.IsNullOrEmpty(this.listItem.Data[StringResolver.Get(1183)]);
 		}
 		/// <summary>
 		/// Setting this does not refresh the controls; call Reset afterwards.

@@ -141,9 +141,14 @@ namespace App.Dialogs
                 // DataFile takes the new name before the password prompt.
                 DataFile = saveFileDialog.FileName;
                 SetSecretsManagerPassword();
-                // Nothing is written without a password. If the dialog is cancelled, any password
-                // set earlier is kept and used for the write.
-                if (string.IsNullOrEmpty(Persistence.RecordStore.CurrentPassword)) return;
+                // Nothing is written without a password, and DataFile goes back to the open
+                // store's. If the dialog is cancelled, any password set earlier is kept and used
+                // for the write.
+                if (string.IsNullOrEmpty(Persistence.RecordStore.CurrentPassword))
+                {
+                    DataFile = Persistence.RecordStore.DataFile;
+                    return;
+                }
                 Persistence.RecordStore.DataFile = saveFileDialog.FileName;
                 Persistence.RecordStore.Save();
                 checkEdit1.Enabled = true;

@@ -199,14 +199,6 @@ namespace DevExpress.XtraEditors
             set { EditValue = value; }
         }
 
-        /// <summary>
-        /// The text of the selected item, or "" when no item is selected.
-        /// </summary>
-        public string SelectedText
-        {
-            get { return combo.SelectedIndex >= 0 ? combo.GetItemText(combo.SelectedItem) : ""; }
-        }
-
         protected override RepositoryItemTextEdit CreateProperties()
         {
             return new RepositoryItemComboBox();
