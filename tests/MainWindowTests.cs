@@ -92,12 +92,16 @@ namespace App.Dialogs.Tests
         [Fact]
         public void EachTabListsItsKindsOfRecord()
         {
-            Open(Record(FieldKind.Web, "Mail"), Record(FieldKind.Card, "Visa"), Record(FieldKind.Note, "Shopping"), Record(FieldKind.License, "Editor"));
+            // The kind AboutPanel2 adds keeps its title under its own key.
+            var other = new ElementRecord { Type = FieldKind.ListItem };
+            other.Data[ElementRecord.ID] = Guid.NewGuid().ToString();
+            other.Data[ElementRecord.ICAO] = "Lisbon";
+            Open(Record(FieldKind.Web, "Mail"), Record(FieldKind.Card, "Visa"), Record(FieldKind.Note, "Shopping"), Record(FieldKind.License, "Editor"), other);
 
             ChooseTab("menuItemFilebox");
             Assert.Equal(new[] { "Visa" }, Listed());
             ChooseTab("menuItemDictionary");
-            Assert.Equal(new[] { "Shopping" }, Listed());
+            Assert.Equal(new[] { "Shopping", "Lisbon" }, Listed());
             ChooseTab("menuItemHistory");
             Assert.Equal(new[] { "Mail" }, Listed());
             Assert.False(Find<MenuItemControl>("menuItemFilebox").IsActive);
@@ -109,7 +113,12 @@ namespace App.Dialogs.Tests
         public void AWrongPasswordIsReportedAndAskedAgainAndCancellingClosesTheStore()
         {
             Open(Record(FieldKind.Web, "Mail"));
+            ChooseTab("menuItemHistory");
+            Assert.Equal(new[] { "Mail" }, Listed());
+            ChooseTab("menuItemDictionary");
             RecordStore.CurrentPassword = "wrong";
+            // A search left in the box does not keep the store from being read.
+            Find<TextEdit>("textSearch").Text = "Mail";
             var shown = new System.Collections.Generic.List<string>();
             var answer = new Timer { Interval = 100 };
             answer.Tick += (sender, e) =>
@@ -124,7 +133,8 @@ namespace App.Dialogs.Tests
             ChooseTab("menuItemHistory");
             answer.Dispose();
 
-            // The message box, with the program's caption, then the password prompt.
+            // The message box, with the program's caption, then the password prompt; the closed
+            // store's records are not listed.
             Assert.Equal(new[] { AppResources.StartForm_LoadData_Secret_Box, "password" }, shown);
             Assert.Null(window.DataFile);
             Assert.Null(RecordStore.DataFile);
@@ -247,11 +257,66 @@ namespace App.Dialogs.Tests
 
             Assert.Equal(new[] { "Shopping" }, Listed());
             Assert.Equal(new[] { "Shopping" }, RecordStore.GetAllData().Select(x => x.Data[DbFields.F_NAME]));
+            var search = Find<TextEdit>("textSearch");
+            search.Text = "s";
+            Raise(search, "OnKeyPress", new KeyPressEventArgs((char)Keys.Enter));
+            Assert.Equal(new[] { "Shopping" }, Listed());
             using (var connection = new SQLiteConnection("Data Source=" + file))
             {
                 connection.Open();
                 Assert.Equal(0L, new SQLiteCommand("SELECT COUNT(*) FROM files", connection).ExecuteScalar());
             }
+        }
+
+        [Fact]
+        public void CancellingTheIdleLockKeepsTheStoreLockedUntilItsPasswordIsGiven()
+        {
+            Open(Record(FieldKind.Web, "Mail"));
+            int idleTime = Settings.Default.IdleTime;
+            Settings.Default.IdleTime = 1;
+            Application.OpenForms.OfType<ShieldSplashScreen>().Single().Dispose();
+            // The passwords given at each prompt: null cancels it.
+            var passwords = new System.Collections.Generic.Queue<string>(new[] { "secret", "wrong", null, "secret" });
+            var answer = new Timer { Interval = 100 };
+            answer.Tick += (sender, e) =>
+            {
+                foreach (Form open in Application.OpenForms.Cast<Form>().Where(x => x.Modal).ToList())
+                {
+                    string password = open is PasswordDialog ? passwords.Dequeue() : null;
+                    if (password == null)
+                    {
+                        open.Close();
+                        continue;
+                    }
+                    open.Controls.Find("passwordEdit", true).OfType<TextEdit>().Single().Text = password;
+                    open.Controls.Find("okButton", true).OfType<SimpleButton>().Single().PerformClick();
+                }
+            };
+            answer.Start();
+            try
+            {
+                // Opened as the start does, then locked.
+                window.GetType().GetMethod("RequestPassword", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(window, null);
+                var tick = (EventHandler)Delegate.CreateDelegate(typeof(EventHandler), window, "timer1_Tick");
+                for (int i = 0; i < 600; i++)
+                {
+                    tick(window, EventArgs.Empty);
+                }
+                // A wrong password, then Cancel: the path stays, without a password.
+                Assert.Equal(file, RecordStore.DataFile);
+                Assert.Null(RecordStore.CurrentPassword);
+                ChooseTab("menuItemHistory");
+            }
+            finally
+            {
+                answer.Dispose();
+                Settings.Default.IdleTime = idleTime;
+            }
+
+            Assert.Empty(passwords);
+            Assert.Equal(file, RecordStore.DataFile);
+            Assert.Equal("secret", RecordStore.CurrentPassword);
+            Assert.Equal(new[] { "Mail" }, Listed());
         }
 
         [Fact]

@@ -184,6 +184,9 @@ namespace App.Dialogs
             item.Data[StringResolver.GetString(12683)] = authCombo.EditValue.ToString();
             item.Data[StringResolver.GetString(12702)] = choiceRadio.EditValue.ToString();
             Persistence.ItemRepository.Update(item.Data[StringResolver.GetString(2912)], item);
+            // The list redraws the row from the edited record.
+            if (itemEdited != null)
+                itemEdited(this, new ListItemEventArgs { ListItem = item });
         }
 
         /// <summary>

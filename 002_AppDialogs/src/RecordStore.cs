@@ -33,7 +33,7 @@ namespace Persistence
         private static readonly string[][] KeyGroups =
         {
             new[] { "ID", "Hash", "GUID", "id", DbFields.F_ID },
-            new[] { "Title", "Name", RecordEditor.TitleKey, DbFields.F_NAME },
+            new[] { "Title", "Name", RecordEditor.TitleKey, ElementRecord.ICAO, DbFields.F_NAME },
             new[] { "Icon", DbFields.F_ICON }
         };
 

@@ -262,14 +262,10 @@ namespace App.Dialogs
             // or the prompt is cancelled.
             try
             {
-                if (string.IsNullOrEmpty(textSearch.Text))
+                _notes = Persistence.RecordStore.GetAllData();
+                if (!string.IsNullOrEmpty(textSearch.Text))
                 {
-                    _notes = Persistence.RecordStore.GetAllData();
-                }
-                else
-                {
-                    // A non-empty search filters the notes already held rather than reloading them
-                    // from the store.
+                    // A non-empty search then filters what was read.
                     FilteredData();
                 }
             }
@@ -312,7 +308,8 @@ namespace App.Dialogs
 
         private void repositoryItemButtonEditSearchPassword_ButtonClick(object sender, EventArgs e)
         {
-            if (string.IsNullOrEmpty(DataFile))
+            // A store locked by the idle timer keeps its path but not its password.
+            if (string.IsNullOrEmpty(DataFile) || string.IsNullOrEmpty(Persistence.RecordStore.CurrentPassword))
             {
                 var dialog = MessageBox.Show(
                     AppResources.StartForm_ChangePassword_Please_open_or_create_new_file, AppResources.Secrets_Box, MessageBoxButtons.OK,
@@ -363,6 +360,9 @@ namespace App.Dialogs
 
         private void secretControl1_OnItemDeleted(object sender, EventArgs e)
         {
+            // The held records drop what the store no longer has, so a search does not list it.
+            var ids = new HashSet<string>(Persistence.RecordStore.GetAllData().Select(x => x.Data[DbFields.F_ID]));
+            _notes.RemoveAll(x => !ids.Contains(x.Data[DbFields.F_ID]));
             labelControl2.Visible = secretControl1.Items.Count == 0;
         }
 
@@ -524,22 +524,26 @@ namespace App.Dialogs
             }
             else
             {
-                // Cancelling while still opening drops the file and its key material entirely.
-                // Cancelling after a file was opened restores the path from _data and switches to
-                // Opening, so a second cancel clears everything.
+                // Cancelling while still opening drops the file, its records and its key material
+                // entirely. Cancelling after a file was opened restores the path from _data, without
+                // a password, and switches to Opening, so a second cancel clears everything.
                 if ((_storageMode == StorageMode.Opening))
                 {
                     DataFile = null;
                     Persistence.RecordStore.DataFile = null;
                     Persistence.RecordStore.CurrentPassword = null;
                     Persistence.RecordStore.SymmetricAlgorithm = null;
+                    _notes = new List<IFieldDefinition>();
                     SetTitle();
                     return;
                 }
                 _storageMode = StorageMode.Opening;
                 DataFile = _data;
                 Persistence.RecordStore.DataFile = _data;
+                Persistence.RecordStore.CurrentPassword = null;
+                Persistence.RecordStore.SymmetricAlgorithm = null;
                 _data = null;
+                _changeActiveTab = false;
             }
         }
 
