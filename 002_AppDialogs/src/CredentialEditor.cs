@@ -327,7 +327,7 @@ namespace App.Dialogs
             Password_Picture_Box.Image = (Image)SpriteSheet.GetBlueFrame(iconIndex);
 
             Calendar_Date_Maskedtextbox.Text = string.IsNullOrEmpty(CurrentRecord.Data["Calendar_Date"])
-                                                    ? "they appear." : CurrentRecord.Data["Calendar_Date"];
+                                                    ? string.Empty : CurrentRecord.Data["Calendar_Date"];
             // The flags were written with bool.ToString(), so they read back as "True" or "False";
             // any other stored text makes Boolean.Parse throw. Setting Checked fires the
             // CheckedChanged handlers, and the blocks below then overwrite the Enabled states
