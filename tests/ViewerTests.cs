@@ -15,8 +15,9 @@ namespace App.Dialogs.Tests
         /// </summary>
         private static bool[] CopyLinksShown(Form viewer, ElementRecord record, params string[] links)
         {
-            ((IListItemDialog)viewer).ListItem = record;
-            viewer.GetType().GetMethod("Reset").Invoke(viewer, null);
+            var dialog = (IListItemDialog)viewer;
+            dialog.ListItem = record;
+            dialog.Reset();
             viewer.Show();
             try
             {
